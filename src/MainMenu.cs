@@ -74,7 +74,7 @@ public class MainMenu : MonoBehaviour {
 		{
 			// Assumes an object named BgSound is in the scene; if it is not found, Find returns
 			// null and the next line throws.
-			GameObject bgSound = (GameObject) GameObject.Find("BgSound");
+			GameObject bgSound = GameObject.Find("BgSound");
 			bgSound.GetComponent<AudioSource>().mute = true;
 		}
 	}
